@@ -1,0 +1,6 @@
+namespace MELNOLIX
+{
+	public class InfoPopupTrigon : System.Windows.Forms.Form
+	{
+	}
+}
