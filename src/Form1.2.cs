@@ -227,7 +227,7 @@ namespace MELNOLIX
                                 string[] strArray;
                                 strArray = Regex.Split(strAnswer, "__");
                                 strAnswer = strArray[0].ToString();
-                                if (strArray[1].ToString() == "_demo") { bSign = true; }
+                                if (strArray.Length > 1 && strArray[1].ToString() == "_demo") { bSign = true; }
                                 else
                                 {
                                     MessageBox.Show("Die FrageTrainer-Installation ist beschädigt und wird jetzt geschlossen!\n\nWenden Sie sich bitte an den Support oder installieren Sie das Programm neu.",

@@ -32,6 +32,15 @@ namespace FrageTrainer.Tests
 			return form;
 		}
 
+		/// <summary>The demo entered through the start screen, the registration dialog cancelled.</summary>
+		public static Form1 Enter()
+		{
+			Form1 form = Start();
+			using (new Dialogs("Abbrechen"))
+				Click(form, "label6");
+			return form;
+		}
+
 		public static object Get(Form1 form, string field) { return typeof(Form1).GetField(field, Any).GetValue(form); }
 		public static void Set(Form1 form, string field, object value) { typeof(Form1).GetField(field, Any).SetValue(form, value); }
 		public static T C<T>(Form1 form, string name) { return (T)Get(form, name); }
@@ -61,12 +70,21 @@ namespace FrageTrainer.Tests
 
 		public static System.Data.DataRow Row(Form1 form, int id) { return form.dataSetQT.Tables["TableQT"].Select("id = " + id)[0]; }
 
-		public static Form Open<T>() { return Application.OpenForms.OfType<T>().Cast<Form>().FirstOrDefault(); }
+		/// <summary>The text of the open window of type T, or null when none is open.</summary>
+		public static string Shown<T>() where T : Form
+		{
+			T popup = Application.OpenForms.OfType<T>().LastOrDefault();
+			if (popup == null) return null;
+			string text = Dialogs.Find<TextBox>(popup, t => true).Text;
+			popup.Close();
+			return text;
+		}
 	}
 
 	/// <summary>
 	/// Answers the modal windows that open while it lives, the innermost first: each answer is a
-	/// button's text or an action on the window. Seen keeps each window's message.
+	/// button's text or an action on the window; one more window is closed. Seen keeps each
+	/// window's message.
 	/// </summary>
 	class Dialogs : IDisposable
 	{
@@ -85,11 +103,12 @@ namespace FrageTrainer.Tests
 		void Answer()
 		{
 			Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-			if (dialog == null || answers.Count == 0) return;
+			if (dialog == null) return;
 			FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
 			Seen.Add(text != null ? (string)text.GetValue(dialog) : dialog.Text);
-			object answer = answers.Dequeue();
-			if (answer is Action<Form>) ((Action<Form>)answer)(dialog);
+			object answer = answers.Count > 0 ? answers.Dequeue() : null;
+			if (answer == null) dialog.Close();
+			else if (answer is Action<Form>) ((Action<Form>)answer)(dialog);
 			else Find<Button>(dialog, b => b.Text == (string)answer).PerformClick();
 		}
 
