@@ -26,6 +26,7 @@ namespace FrageTrainer.Tests
 			{
 				Set(form, "bFullVersion", true);
 				Set(form, "strUser", "Test");
+				typeof(Form1).GetMethod("startGetDataStartInfo", Any).Invoke(form, null);
 			}
 			form.Show();
 			Application.DoEvents();
@@ -39,6 +40,24 @@ namespace FrageTrainer.Tests
 			using (new Dialogs("Abbrechen"))
 				Click(form, "label6");
 			return form;
+		}
+
+		/// <summary>The full version entered as its users do, by moving the mouse onto the start screen.</summary>
+		public static Form1 EnterFull()
+		{
+			Form1 form = Start(true);
+			Raise(C<PictureBox>(form, "pictureBox1"), "OnMouseHover", EventArgs.Empty);
+			return form;
+		}
+
+		/// <summary>Picks the file in a file dialog, as a user types its name and presses the button.</summary>
+		public static Action<Form> Pick(string path, string button)
+		{
+			return dialog =>
+			{
+				Dialogs.Find<ComboBox>(dialog, c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+				Dialogs.Find<Button>(dialog, b => b.Text == button).PerformClick();
+			};
 		}
 
 		public static object Get(Form1 form, string field) { return typeof(Form1).GetField(field, Any).GetValue(form); }
@@ -107,9 +126,14 @@ namespace FrageTrainer.Tests
 			FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
 			Seen.Add(text != null ? (string)text.GetValue(dialog) : dialog.Text);
 			object answer = answers.Count > 0 ? answers.Dequeue() : null;
-			if (answer == null) dialog.Close();
-			else if (answer is Action<Form>) ((Action<Form>)answer)(dialog);
-			else Find<Button>(dialog, b => b.Text == (string)answer).PerformClick();
+			// Answered from the window's queue, not inside this tick, so that a window the answer
+			// opens is answered by a later tick.
+			dialog.BeginInvoke((MethodInvoker)delegate
+			{
+				if (answer == null) dialog.Close();
+				else if (answer is Action<Form>) ((Action<Form>)answer)(dialog);
+				else Find<Button>(dialog, b => b.Text == (string)answer).PerformClick();
+			});
 		}
 
 		public static T Find<T>(Control parent, Func<T, bool> match) where T : Control

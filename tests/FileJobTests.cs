@@ -1,0 +1,132 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using MELNOLIX;
+using Xunit;
+
+namespace FrageTrainer.Tests
+{
+	/// <summary>The licensed file jobs, reached by setting the licence state as the tests may.</summary>
+	public class FileJobTests : IDisposable
+	{
+		Form1 form;
+		readonly string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+
+		public FileJobTests() { Directory.CreateDirectory(folder); }
+
+		public void Dispose() { if (form != null) form.Dispose(); }
+
+		string Antwort { get { return Ui.C<TextBox>(form, "textBoxAntwort").Text; } }
+
+		[Fact]
+		public void SaveAsksForNameAndOpenGivesTheAnswersBack()
+		{
+			string path = Path.Combine(folder, "pool.qtd");
+			form = Ui.EnterFull();
+			Assert.Equal("FrageTrainer - Lizenziert für Test", form.Text);
+			Ui.Type(form, "textBoxAntwort", "Zeile eins\r\nZeile zwei");
+			using (Dialogs d = new Dialogs(Ui.Pick(path, "Save"), "OK", "OK"))
+			{
+				Ui.Click(form, "menuItemSave");
+				Ui.Click(form, "buttonSave");
+				Assert.Equal(new[] { "FrageTrainer Datei neu", "Die Datei wurde erfolgreich gespeichert.", "Die Datei wurde erfolgreich gespeichert." }, d.Seen);
+			}
+			Assert.DoesNotContain("pppID", File.ReadAllText(path));
+			form.Dispose();
+
+			form = Ui.EnterFull();
+			using (new Dialogs(Ui.Pick(path, "Open")))
+				Ui.Click(form, "menuItemOpen");
+			Assert.Equal("Zeile eins\r\nZeile zwei", Antwort);
+			Assert.Contains("pool.qtd", form.Text);
+		}
+
+		[Fact]
+		public void SaveAsAsksAgainAndACancelledDialogStopsTheSave()
+		{
+			form = Ui.EnterFull();
+			Ui.Set(form, "strFilePath", Path.Combine(folder, "alt.qtd"));
+			using (Dialogs d = new Dialogs("Cancel", "OK"))
+			{
+				Ui.Click(form, "menuItem4");
+				Assert.Equal(new[] { "FrageTrainer Datei neu", "Der Speichervorgang wurde abgebrochen!" }, d.Seen);
+			}
+			Assert.False(File.Exists(Path.Combine(folder, "alt.qtd")));
+		}
+
+		[Fact]
+		public void OpenOfAFileThatIsNoPoolSaysSo()
+		{
+			string path = Path.Combine(folder, "kein.qtd");
+			File.WriteAllText(path, "Das ist kein Fragepool.");
+			form = Ui.EnterFull();
+			using (Dialogs d = new Dialogs(Ui.Pick(path, "Open"), "OK"))
+			{
+				Ui.Click(form, "menuItemOpen");
+				Assert.Equal("Die Ausgewählte Datei ist keine gültige FrageTrainer-Datei!", d.Seen[1]);
+			}
+		}
+
+		[Fact]
+		public void NewAsksToSaveEditsThenLoadsTheFullPool()
+		{
+			form = Ui.EnterFull();
+			Ui.Set(form, "strFilePath", Path.Combine(folder, "alt.qtd"));
+			Ui.Click(form, "buttonQG_04");
+			Ui.Type(form, "textBoxAntwort", "Ausdauer");
+			using (Dialogs d = new Dialogs("No"))
+			{
+				Ui.Click(form, "menuItemNew");
+				Assert.StartsWith("Sollen die aktuellen Änderungen gespeichert werden?", d.Seen[0]);
+			}
+			Assert.Equal("Sind Sie schwanger oder planen Sie, in nächster Zeit Kinder zu bekommen?", Ui.C<TextBox>(form, "textBoxFrage").Text);
+			Assert.Equal("", Ui.Row(form, 10)["answer"]);
+		}
+
+		[Fact]
+		public void PrintWritesTheAnsweredQuestionsUnderTheirGroups()
+		{
+			form = Ui.EnterFull();
+			Ui.Type(form, "textBoxAntwort", "Zeile eins\r\nZeile zwei");
+			Ui.Click(form, "buttonQG_04");
+			Ui.Type(form, "textBoxAntwort", "Ausdauer");
+			using (new Dialogs("OK"))
+				Ui.Click(form, "menuItemPrint");
+			string page = File.ReadAllText("qt.htm");
+			Assert.Contains("Unzulässige Fragen", page);
+			Assert.Contains("Zeile eins<br>Zeile zwei<br>", page);
+			Assert.Contains("Fragen zur Selbstwertgefühl", page);
+			Assert.Equal(2, page.Split(new[] { "Frage 1:" }, StringSplitOptions.None).Length - 1);
+			Assert.DoesNotContain("Frage 2:", page);
+			Assert.DoesNotContain("Welcher Religion", page);
+		}
+
+		[Fact]
+		public void DemoShowsItsMessageForSaveAndPrint()
+		{
+			form = Ui.Enter();
+			using (Dialogs d = new Dialogs("OK", "OK"))
+			{
+				Ui.Click(form, "buttonSave");
+				Ui.Click(form, "buttonPrint");
+				Assert.StartsWith("Die Speicherfunktion ist in der Demo-Version", d.Seen[0]);
+				Assert.StartsWith("Die Druckfunktion ist in der Demo-Version", d.Seen[1]);
+			}
+		}
+
+		[Fact]
+		public void ClosingWithEditsAsksAndCancelKeepsTheWindow()
+		{
+			form = Ui.EnterFull();
+			Ui.Type(form, "textBoxAntwort", "Ausdauer");
+			using (Dialogs d = new Dialogs("Cancel", "No"))
+			{
+				form.Close();
+				Assert.True(form.Visible);
+				Ui.Click(form, "buttonExit");
+				Assert.Equal(2, d.Seen.Count);
+			}
+			Assert.True(form.IsDisposed);
+		}
+	}
+}
