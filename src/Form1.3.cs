@@ -127,6 +127,7 @@ namespace MELNOLIX
 					catch (Exception ee) 
 					{
 						MessageBox.Show(ee.Message);
+						return;
 					}
 
 					MessageBox.Show("Die Datei wurde erfolgreich gespeichert.", "FrageTrainer - Speichern", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -414,7 +415,7 @@ namespace MELNOLIX
 			
 			// An empty answer means no prompt was needed, and it is handled like "No". "Cancel"
 			// leaves the current pool untouched.
-			if (strFilePath!="" && bEdit)
+			if (bEdit)
 			{
 				answer = MessageBox.Show("Sollen die aktuellen Änderungen gespeichert werden? Sie gehen ansonsten verloren.", "",
 					MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning).ToString();
@@ -422,7 +423,11 @@ namespace MELNOLIX
 
 			if (answer == "Yes")
 			{
+				// As on closing, a save that fails or is cancelled keeps the current pool.
+				bSaved = false;
 				menuButton_Save_Click(sender, e);
+				if (!bSaved)
+					return;
 				// Cleared so the next save asks for a new file name and does not overwrite the one
 				// just saved.
 				strFilePath="";
@@ -451,15 +456,21 @@ namespace MELNOLIX
 		{
 			string answer = "";
 			
-			// Asks whenever a file is set, whether or not bEdit is true.
-			if (strFilePath!="")
+			// Asks whenever a file is set, whether or not bEdit is true, and when a pool that was
+			// never saved has edits.
+			if (strFilePath!="" || bEdit)
 			{
 				answer = MessageBox.Show("Sollen die aktuellen Änderungen gespeichert werden? Sie gehen ansonsten verloren.", "",
 					MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning).ToString();
 			}
 
 			if (answer == "Yes")
+			{
+				bSaved = false;
 				menuButton_Save_Click(sender, e);
+				if (!bSaved)
+					return;
+			}
 
 
 			if (answer == "Yes" || answer == "No" || answer == "")

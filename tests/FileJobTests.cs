@@ -18,6 +18,8 @@ namespace FrageTrainer.Tests
 
 		string Antwort { get { return Ui.C<TextBox>(form, "textBoxAntwort").Text; } }
 
+		const string Prompt = "Sollen die aktuellen Änderungen gespeichert werden? Sie gehen ansonsten verloren.";
+
 		[Fact]
 		public void SaveAsksForNameAndOpenGivesTheAnswersBack()
 		{
@@ -68,19 +70,28 @@ namespace FrageTrainer.Tests
 		}
 
 		[Fact]
-		public void NewAsksToSaveEditsThenLoadsTheFullPool()
+		public void NewAndOpenAskToSaveEditsOfAPoolNeverSavedThenNewLoadsTheFullPool()
 		{
 			form = Ui.EnterFull();
-			Ui.Set(form, "strFilePath", Path.Combine(folder, "alt.qtd"));
 			Ui.Click(form, "buttonQG_04");
 			Ui.Type(form, "textBoxAntwort", "Ausdauer");
-			using (Dialogs d = new Dialogs("No"))
+			using (Dialogs d = new Dialogs("Yes", "Cancel", "OK", "No"))
 			{
 				Ui.Click(form, "menuItemNew");
-				Assert.StartsWith("Sollen die aktuellen Änderungen gespeichert werden?", d.Seen[0]);
+				Assert.Equal(new[] { Prompt, "FrageTrainer Datei neu", "Der Speichervorgang wurde abgebrochen!" }, d.Seen);
+				Assert.Equal("Ausdauer", Antwort);
+				Ui.Click(form, "menuItemNew");
+				Assert.Equal(Prompt, d.Seen[3]);
 			}
 			Assert.Equal("Sind Sie schwanger oder planen Sie, in nächster Zeit Kinder zu bekommen?", Ui.C<TextBox>(form, "textBoxFrage").Text);
 			Assert.Equal("", Ui.Row(form, 10)["answer"]);
+
+			Ui.Type(form, "textBoxAntwort", "Ausdauer");
+			using (Dialogs d = new Dialogs("Yes", "Cancel", "OK"))
+			{
+				Ui.Click(form, "menuItemOpen");
+				Assert.Equal(new[] { Prompt, "FrageTrainer Datei neu", "Der Speichervorgang wurde abgebrochen!" }, d.Seen);
+			}
 		}
 
 		[Fact]
@@ -115,16 +126,20 @@ namespace FrageTrainer.Tests
 		}
 
 		[Fact]
-		public void ClosingWithEditsAsksAndCancelKeepsTheWindow()
+		public void ClosingWithEditsAsksAndCancelOrAFailedSaveKeepsTheWindow()
 		{
 			form = Ui.EnterFull();
 			Ui.Type(form, "textBoxAntwort", "Ausdauer");
-			using (Dialogs d = new Dialogs("Cancel", "No"))
+			Ui.Set(form, "strFilePath", Path.Combine(folder, "fehlt", "pool.qtd"));
+			using (Dialogs d = new Dialogs("Cancel", "Yes", "OK", "No"))
 			{
 				form.Close();
 				Assert.True(form.Visible);
+				form.Close();
+				Assert.True(form.Visible);
+				Assert.DoesNotContain("Die Datei wurde erfolgreich gespeichert.", d.Seen);
 				Ui.Click(form, "buttonExit");
-				Assert.Equal(2, d.Seen.Count);
+				Assert.Equal(4, d.Seen.Count);
 			}
 			Assert.True(form.IsDisposed);
 		}
