@@ -84,6 +84,7 @@ namespace MELNOLIX
                     strTemp = srDecrypted.ReadLine();
                     switch (strTemp)
                     {
+                        case null:
                         case "pppEnd":
                             bReadFile = false;
                             break;
@@ -176,9 +177,10 @@ namespace MELNOLIX
             bool bReadFile = true;
             System.Data.DataRow drQT = dataTable.NewRow();
             string strAnswer = "";
+            Stream inStream = null;
             try
             {
-                Stream inStream = new FileStream(_strFile, FileMode.Open);
+                inStream = new FileStream(_strFile, FileMode.Open);
                 RijndaelManaged rijn = new RijndaelManaged();
                 CryptoStream streamDecrypted = new CryptoStream(inStream, rijn.CreateDecryptor(Key, IV), CryptoStreamMode.Read);
                 StreamReader srDecrypted = new StreamReader(streamDecrypted);
@@ -189,6 +191,7 @@ namespace MELNOLIX
                     strTemp = srDecrypted.ReadLine();
                     switch (strTemp)
                     {
+                        case null:
                         case "pppEnd":
                             bReadFile = false;
                             break;
@@ -303,6 +306,7 @@ namespace MELNOLIX
             }
             catch
             {
+                if (inStream != null) inStream.Close();
                 MessageBox.Show("Die Ausgewählte Datei ist keine gültige FrageTrainer-Datei!",
                 "FrageTrainer",
                 MessageBoxButtons.OK,

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Security.Cryptography;
 using System.Windows.Forms;
 using MELNOLIX;
 using Xunit;
@@ -67,6 +68,15 @@ namespace FrageTrainer.Tests
 				Ui.Click(form, "menuItemOpen");
 				Assert.Equal("Die Ausgewählte Datei ist keine gültige FrageTrainer-Datei!", d.Seen[1]);
 			}
+
+			// A pool that ends without its end marker is read up to its end.
+			path = Path.Combine(folder, "ohneEnde.qtd");
+			using (Stream file = File.Create(path))
+			using (StreamWriter w = new StreamWriter(new CryptoStream(file, new RijndaelManaged().CreateEncryptor((byte[])Ui.Get(form, "Key"), (byte[])Ui.Get(form, "IV")), CryptoStreamMode.Write)))
+				w.Write("pppID\n1\npppT\n1\npppG\n1\npppQNo\n1\npppQ\nFrage eins\npppP\npppV1\npppV2\npppV3\npppV4\npppA\nOhne Ende\npppEQ\n");
+			using (new Dialogs("No", Ui.Pick(path, "Open")))
+				Ui.Click(form, "menuItemOpen");
+			Assert.Equal("Ohne Ende", Antwort);
 		}
 
 		[Fact]
