@@ -74,11 +74,7 @@ namespace MELNOLIX
 							// use the same sort.
 							dataSetQT.Tables["TableQT"].DefaultView.Sort = "type,qg,questionNo";
 
-							DataTable MyDataTableQT = new DataTable();
-							MyDataTableQT = dataSetQT.Tables["TableQT"];
-
-							DataView myView = new DataView();
-							myView = dataSetQT.Tables["TableQT"].DefaultView;
+							DataView myView = dataSetQT.Tables["TableQT"].DefaultView;
 
 							// Each row is written as marker/value line pairs in a fixed order,
 							// from "pppID" to "pppA", and closed by "pppEQ". A reader has to
@@ -188,11 +184,7 @@ namespace MELNOLIX
 
 					dataSetQT.Tables["TableQT"].DefaultView.Sort = "type,qg,questionNo";
 
-					DataTable MyDataTableQT = new DataTable();
-					MyDataTableQT = dataSetQT.Tables["TableQT"];
-
-					DataView myView = new DataView();
-					myView = dataSetQT.Tables["TableQT"].DefaultView;
+					DataView myView = dataSetQT.Tables["TableQT"].DefaultView;
 
 					foreach(DataRowView drf in myView) 
 					{
@@ -265,9 +257,7 @@ namespace MELNOLIX
 
 							string strLine = "";
 
-							int iLine = lines.Length;
-
-							for (int i=0; i<iLine; i++)
+							for (int i=0; i<lines.Length; i++)
 							{
 								strLine = strLine + lines[i] + "<br>";
 							}
@@ -602,10 +592,7 @@ namespace MELNOLIX
 				//Sortierung nach type, qg, questionNo
 				dataSetQT.Tables["TableQT"].DefaultView.Sort = "type,qg,questionNo";
 
-				DataTable MyDataTableQ = new DataTable();
-				MyDataTableQ = dataSetQT.Tables["TableQT"];
-				DataView myView = new DataView();
-				myView = dataSetQT.Tables["TableQT"].DefaultView;
+				DataView myView = dataSetQT.Tables["TableQT"].DefaultView;
 
 				foreach(DataRowView drf in myView) 
 				{

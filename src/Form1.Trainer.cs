@@ -68,8 +68,7 @@ namespace MELNOLIX
             RijndaelManaged rijn = new RijndaelManaged();
             CryptoStream streamDecrypted = new CryptoStream(inStream, rijn.CreateDecryptor(Key, IV), CryptoStreamMode.Read);
             StreamReader srDecrypted = new StreamReader(streamDecrypted);
-            System.Data.DataTable dataTable = new System.Data.DataTable();
-            dataTable = dataSetQT.Tables["TableQT"];
+            System.Data.DataTable dataTable = dataSetQT.Tables["TableQT"];
             string strTemp = "";
             string strLastQG = "";
             bool bNewRow = false;
@@ -170,8 +169,7 @@ namespace MELNOLIX
 
         private void startFillDataSet_Data(string _strFile)
         {
-            System.Data.DataTable dataTable = new System.Data.DataTable();
-            dataTable = this.dataSetQT.Tables["TableQT"];
+            System.Data.DataTable dataTable = this.dataSetQT.Tables["TableQT"];
             string strTemp = "";
             bool bNewRow = false;
             bool bReadFile = true;
@@ -351,8 +349,7 @@ namespace MELNOLIX
 
         private void resetButtonQ()
         {
-            System.Data.DataTable dataTable = new System.Data.DataTable();
-            dataTable = this.dataSetQT.Tables["TableQT"];
+            System.Data.DataTable dataTable = this.dataSetQT.Tables["TableQT"];
             for (int i = 1; i <= 19; i++)
             {
                 buttonQ[i].BackColor = SystemColors.Control;
@@ -433,8 +430,7 @@ namespace MELNOLIX
         {
             bEdit = true;
             bool bAllrdyChanged = true;
-            System.Data.DataTable dataTable = new System.Data.DataTable();
-            dataTable = this.dataSetQT.Tables["TableQT"];
+            System.Data.DataTable dataTable = this.dataSetQT.Tables["TableQT"];
             foreach (System.Data.DataRow _DataRow in dataTable.Rows)
             {
                 if (bAllrdyChanged == true && _DataRow["id"].ToString() == iID.ToString() && (base.ActiveControl.Tag).ToString() == "edit")
@@ -449,8 +445,7 @@ namespace MELNOLIX
         {
             bEdit = true;
             bool bAllrdyChanged = true;
-            System.Data.DataTable dataTable = new System.Data.DataTable();
-            dataTable = this.dataSetQT.Tables["TableQT"];
+            System.Data.DataTable dataTable = this.dataSetQT.Tables["TableQT"];
             foreach (System.Data.DataRow _DataRow in dataTable.Rows)
             {
                 try
@@ -520,8 +515,7 @@ namespace MELNOLIX
 
         private void deleteTable()
         {
-            System.Data.DataTable dataTable = new System.Data.DataTable();
-            dataTable = this.dataSetQT.Tables["TableQT"];
+            System.Data.DataTable dataTable = this.dataSetQT.Tables["TableQT"];
             dataTable.Rows.Clear();
         }
 
@@ -544,8 +538,7 @@ namespace MELNOLIX
             try
             {
                 bool bAllrdyChanged = true;
-                System.Data.DataTable dataTable = new System.Data.DataTable();
-                dataTable = this.dataSetQT.Tables["TableQT"];
+                System.Data.DataTable dataTable = this.dataSetQT.Tables["TableQT"];
                 foreach (System.Data.DataRow _DataRow in dataTable.Rows)
                 {
                     if (bAllrdyChanged == true && _DataRow["id"].ToString() == iID.ToString())
@@ -658,8 +651,7 @@ namespace MELNOLIX
 
             int i = 1;
             bool bgefunden = true;
-            System.Data.DataTable dataTable = new System.Data.DataTable();
-            dataTable = this.dataSetQT.Tables["TableQT"];
+            System.Data.DataTable dataTable = this.dataSetQT.Tables["TableQT"];
             foreach (System.Data.DataRow _DataRow in dataTable.Rows)
             {
                 if (bgefunden)
@@ -713,8 +705,7 @@ namespace MELNOLIX
         {
             this.textBoxAntwort.Text = "";
             bool bAllrdyChanged = true;
-            System.Data.DataTable dataTable = new System.Data.DataTable();
-            dataTable = this.dataSetQT.Tables["TableQT"];
+            System.Data.DataTable dataTable = this.dataSetQT.Tables["TableQT"];
             foreach (System.Data.DataRow _DataRow in dataTable.Rows)
             {
                 if (bAllrdyChanged == true && _DataRow["id"].ToString() == iID.ToString())

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Net.Sockets;
 using System.Net.NetworkInformation;
 using System.Drawing.Printing;
-using System.Security.Cryptography;
 using Microsoft.Win32;
 
 namespace MELNOLIX
@@ -247,10 +246,6 @@ namespace MELNOLIX
 			buttonQG[10] = buttonQG_10;
 			buttonQG[11] = buttonQG_11;
 			buttonQG[12] = buttonQG_12;
-
-			TripleDESCryptoServiceProvider tsp = new TripleDESCryptoServiceProvider();
-			tsp.GenerateIV();
-			tsp.GenerateKey();
 
 			this.Text = "FrageTrainer";
 
