@@ -46,7 +46,7 @@ namespace MELNOLIX
 							// The file name is the text after the last backslash, for example
 							// "C:\pool\a.qtd" gives "a.qtd".
 							string[] strSplit = Regex.Split(strName, @"\\");
-							strFileName = strSplit[strSplit.Length-1].ToString();
+							strFileName = strSplit[strSplit.Length-1];
 							
 							this.Text = "FrageTrainer - Lizenziert für " + strUser + "   (" + strFileName + ")";
 						}
@@ -479,7 +479,7 @@ namespace MELNOLIX
 					{
 						strFilePath = strName;
 						string[] strSplit = Regex.Split(strName, @"\\");
-						strFileName = strSplit[strSplit.Length-1].ToString();
+						strFileName = strSplit[strSplit.Length-1];
 						this.Text = "FrageTrainer - Lizenziert für " + strUser + "   (" + strFileName + ")";
 					}
 				}

@@ -405,21 +405,21 @@ namespace MELNOLIX
 
         private void textBoxVorschlag_DoubleClick(object sender, System.EventArgs e)
         {
-            int iDzahl = (int.Parse((base.ActiveControl.Tag).ToString()));
+            int iDzahl = int.Parse(base.ActiveControl.Tag.ToString());
             string infoVorschlag = "";
             switch (iDzahl)
             {
                 case 1:
-                    infoVorschlag = textBoxVorschlag1.Text.ToString();
+                    infoVorschlag = textBoxVorschlag1.Text;
                     break;
                 case 2:
-                    infoVorschlag = textBoxVorschlag2.Text.ToString();
+                    infoVorschlag = textBoxVorschlag2.Text;
                     break;
                 case 3:
-                    infoVorschlag = textBoxVorschlag3.Text.ToString();
+                    infoVorschlag = textBoxVorschlag3.Text;
                     break;
                 case 4:
-                    infoVorschlag = textBoxVorschlag4.Text.ToString();
+                    infoVorschlag = textBoxVorschlag4.Text;
                     break;
             }
             IP = new InfoPopup(infoVorschlag, this.dataSetQT, iID);
@@ -433,9 +433,9 @@ namespace MELNOLIX
             System.Data.DataTable dataTable = this.dataSetQT.Tables["TableQT"];
             foreach (System.Data.DataRow _DataRow in dataTable.Rows)
             {
-                if (bAllrdyChanged == true && _DataRow["id"].ToString() == iID.ToString() && (base.ActiveControl.Tag).ToString() == "edit")
+                if (bAllrdyChanged == true && _DataRow["id"].ToString() == iID.ToString() && base.ActiveControl.Tag.ToString() == "edit")
                 {
-                    _DataRow["answer"] = textBoxAntwort.Text.ToString();
+                    _DataRow["answer"] = textBoxAntwort.Text;
                     bAllrdyChanged = false;
                 }
             }
@@ -450,9 +450,9 @@ namespace MELNOLIX
             {
                 try
                 {
-                    if (bAllrdyChanged == true && _DataRow["id"].ToString() == iID.ToString() && (base.ActiveControl.Tag).ToString() == "edit")
+                    if (bAllrdyChanged == true && _DataRow["id"].ToString() == iID.ToString() && base.ActiveControl.Tag.ToString() == "edit")
                     {
-                        _DataRow["question"] = textBoxFrage.Text.ToString();
+                        _DataRow["question"] = textBoxFrage.Text;
                         bAllrdyChanged = false;
                     }
                 }
@@ -489,24 +489,24 @@ namespace MELNOLIX
             this.buttonVorschlag3.Visible = false;
             this.buttonVorschlag4.Visible = false;
 
-            if (textBoxVorschlag1.Text.ToString() != "" && textBoxVorschlag1.Text.ToString() != "\"\"")
+            if (textBoxVorschlag1.Text != "" && textBoxVorschlag1.Text != "\"\"")
             {
                 this.buttonVorschlag1.Text = "Vorschlag";
                 this.buttonVorschlag1.Visible = true;
             }
 
-            if (textBoxVorschlag2.Text.ToString() != "" && textBoxVorschlag2.Text.ToString() != "\"\"")
+            if (textBoxVorschlag2.Text != "" && textBoxVorschlag2.Text != "\"\"")
             {
                 this.buttonVorschlag1.Text = "Vorschlag 1";
                 this.buttonVorschlag2.Visible = true;
             }
 
-            if (textBoxVorschlag3.Text.ToString() != "" && textBoxVorschlag3.Text.ToString() != "\"\"")
+            if (textBoxVorschlag3.Text != "" && textBoxVorschlag3.Text != "\"\"")
             {
                 this.buttonVorschlag3.Visible = true;
             }
 
-            if (textBoxVorschlag4.Text.ToString() != "" && textBoxVorschlag4.Text.ToString() != "\"\"")
+            if (textBoxVorschlag4.Text != "" && textBoxVorschlag4.Text != "\"\"")
             {
                 this.buttonVorschlag4.Visible = true;
             }
@@ -684,19 +684,19 @@ namespace MELNOLIX
         {
             if (this.textBoxVorschlag1.Visible == true)
             {
-                this.textBoxAntwort.Text = this.textBoxVorschlag1.Text.ToString();
+                this.textBoxAntwort.Text = this.textBoxVorschlag1.Text;
             }
             if (this.textBoxVorschlag2.Visible == true)
             {
-                this.textBoxAntwort.Text = this.textBoxVorschlag2.Text.ToString();
+                this.textBoxAntwort.Text = this.textBoxVorschlag2.Text;
             }
             if (this.textBoxVorschlag3.Visible == true)
             {
-                this.textBoxAntwort.Text = this.textBoxVorschlag3.Text.ToString();
+                this.textBoxAntwort.Text = this.textBoxVorschlag3.Text;
             }
             if (this.textBoxVorschlag4.Visible == true)
             {
-                this.textBoxAntwort.Text = this.textBoxVorschlag4.Text.ToString();
+                this.textBoxAntwort.Text = this.textBoxVorschlag4.Text;
             }
             this.textBoxAntwort_TextChanged(sender, e);
         }
@@ -710,7 +710,7 @@ namespace MELNOLIX
             {
                 if (bAllrdyChanged == true && _DataRow["id"].ToString() == iID.ToString())
                 {
-                    _DataRow["answer"] = textBoxAntwort.Text.ToString();
+                    _DataRow["answer"] = textBoxAntwort.Text;
                     bAllrdyChanged = false;
                 }
             }
