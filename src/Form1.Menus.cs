@@ -22,11 +22,11 @@ namespace MELNOLIX
 			{
 				bool bSave = true;
 
-				// The dialog opens when no file is set yet, or when Save As set bSU. bSU is
+				// The dialog opens when no file is set yet, or when Save As set bSaveAs. bSaveAs is
 				// cleared at once, so the next plain save reuses strFilePath.
-				if (strFilePath=="" || bSU)
+				if (strFilePath=="" || bSaveAs)
 				{
-					bSU = false;
+					bSaveAs = false;
 					SaveFileDialog dialog = new SaveFileDialog();
 					dialog.DefaultExt = "qtd";
 					dialog.RestoreDirectory=true;
@@ -144,7 +144,7 @@ namespace MELNOLIX
 		{
 			string strCompetence = "";
 			int iAktQGsave = 0;
-			string strQG = "";
+			string strTypeName = "";
 			int iCountQuestion = 1;
 
 			if (bFullVersion)
@@ -154,16 +154,16 @@ namespace MELNOLIX
 					switch(iAktType)
 					{
 						case 1:
-							strQG = "Mitarbeiter";
+							strTypeName = "Mitarbeiter";
 							break;
 						case 2:
-							strQG = "Führungskraft";
+							strTypeName = "Führungskraft";
 							break;
 						case 3:
-							strQG = "Hochschulabsolvent";
+							strTypeName = "Hochschulabsolvent";
 							break;
 						case 4:
-							strQG = "Schulabgänger";
+							strTypeName = "Schulabgänger";
 							break;
 					}
 
@@ -586,8 +586,8 @@ namespace MELNOLIX
 				resetButtonVorschlag();
 				resetTextBox();  //beinhaltet auch textBoxVorschlag
 
-				int iCountFrageH1 = 1;
-				bool bFrageFound = true;
+				int iCountFrage = 1;
+				bool bSearching = true;
 
 				//Sortierung nach type, qg, questionNo
 				dataSetQT.Tables["TableQT"].DefaultView.Sort = "type,qg,questionNo";
@@ -596,25 +596,25 @@ namespace MELNOLIX
 
 				foreach(DataRowView drf in myView) 
 				{
-					if (bFrageFound)
+					if (bSearching)
 					{
 						// Rows with type "0" belong to every candidate type.
 						if (int.Parse(drf["type"].ToString()) == iAktType || drf["type"].ToString()=="0")
 						{
 							if (int.Parse(drf["qg"].ToString())==iAktQG)
 							{
-								// iCountFrageH1 counts matching rows within the group in sort
-								// order. With iAktQ = 1 the first match is shown. bFrageFound
+								// iCountFrage counts matching rows within the group in sort
+								// order. With iAktQ = 1 the first match is shown. Clearing bSearching
 								// stops any later match from filling the controls again.
-								if (iCountFrageH1==iAktQ)
+								if (iCountFrage==iAktQ)
 								{
 									dataFill(drf["question"].ToString(), drf["answer"].ToString(),
 											drf["vs1"].ToString(), drf["vs2"].ToString(),
 											drf["vs3"].ToString(), drf["vs4"].ToString(),
 											drf["popup"].ToString(), drf["id"].ToString());
-									bFrageFound = false;
+									bSearching = false;
 								}
-								iCountFrageH1 ++;
+								iCountFrage ++;
 							}
 						}
 					}
@@ -630,7 +630,7 @@ namespace MELNOLIX
 		private void menuItem4_Click(object sender, System.EventArgs e)
 		{
 			// Forces the save dialog, giving Save As.
-			bSU = true;
+			bSaveAs = true;
 			menuButton_Save_Click(sender, e);
 		}
 

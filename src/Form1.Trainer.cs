@@ -405,9 +405,9 @@ namespace MELNOLIX
 
         private void textBoxVorschlag_DoubleClick(object sender, System.EventArgs e)
         {
-            int iDzahl = int.Parse(base.ActiveControl.Tag.ToString());
+            int iVorschlag = int.Parse(base.ActiveControl.Tag.ToString());
             string infoVorschlag = "";
-            switch (iDzahl)
+            switch (iVorschlag)
             {
                 case 1:
                     infoVorschlag = textBoxVorschlag1.Text;
@@ -429,14 +429,14 @@ namespace MELNOLIX
         private void textBoxAntwort_TextChanged(object sender, System.EventArgs e)
         {
             bEdit = true;
-            bool bAllrdyChanged = true;
+            bool bSearching = true;
             System.Data.DataTable dataTable = this.dataSetQT.Tables["TableQT"];
             foreach (System.Data.DataRow _DataRow in dataTable.Rows)
             {
-                if (bAllrdyChanged == true && _DataRow["id"].ToString() == iID.ToString() && base.ActiveControl.Tag.ToString() == "edit")
+                if (bSearching == true && _DataRow["id"].ToString() == iID.ToString() && base.ActiveControl.Tag.ToString() == "edit")
                 {
                     _DataRow["answer"] = textBoxAntwort.Text;
-                    bAllrdyChanged = false;
+                    bSearching = false;
                 }
             }
         }
@@ -444,16 +444,16 @@ namespace MELNOLIX
         private void textBoxFrage_TextChanged(object sender, System.EventArgs e)
         {
             bEdit = true;
-            bool bAllrdyChanged = true;
+            bool bSearching = true;
             System.Data.DataTable dataTable = this.dataSetQT.Tables["TableQT"];
             foreach (System.Data.DataRow _DataRow in dataTable.Rows)
             {
                 try
                 {
-                    if (bAllrdyChanged == true && _DataRow["id"].ToString() == iID.ToString() && base.ActiveControl.Tag.ToString() == "edit")
+                    if (bSearching == true && _DataRow["id"].ToString() == iID.ToString() && base.ActiveControl.Tag.ToString() == "edit")
                     {
                         _DataRow["question"] = textBoxFrage.Text;
-                        bAllrdyChanged = false;
+                        bSearching = false;
                     }
                 }
                 catch
@@ -537,14 +537,14 @@ namespace MELNOLIX
         {
             try
             {
-                bool bAllrdyChanged = true;
+                bool bSearching = true;
                 System.Data.DataTable dataTable = this.dataSetQT.Tables["TableQT"];
                 foreach (System.Data.DataRow _DataRow in dataTable.Rows)
                 {
-                    if (bAllrdyChanged == true && _DataRow["id"].ToString() == iID.ToString())
+                    if (bSearching == true && _DataRow["id"].ToString() == iID.ToString())
                     {
                         strPopup = _DataRow["popup"].ToString();
-                        bAllrdyChanged = false;
+                        bSearching = false;
                     }
                 }
             }
@@ -650,11 +650,11 @@ namespace MELNOLIX
             resetTextBox();
 
             int i = 1;
-            bool bgefunden = true;
+            bool bSearching = true;
             System.Data.DataTable dataTable = this.dataSetQT.Tables["TableQT"];
             foreach (System.Data.DataRow _DataRow in dataTable.Rows)
             {
-                if (bgefunden)
+                if (bSearching)
                 {
                     if (int.Parse(_DataRow["type"].ToString()) == iAktType || _DataRow["type"].ToString() == "0")
                     {
@@ -671,7 +671,7 @@ namespace MELNOLIX
                                 _DataRow["vs4"].ToString(),
                                 _DataRow["popup"].ToString(),
                                 _DataRow["id"].ToString());
-                                bgefunden = false;
+                                bSearching = false;
                             }
                             i++;
                         }
@@ -704,14 +704,14 @@ namespace MELNOLIX
         private void button_AnswerDel_Click(object sender, System.EventArgs e)
         {
             this.textBoxAntwort.Text = "";
-            bool bAllrdyChanged = true;
+            bool bSearching = true;
             System.Data.DataTable dataTable = this.dataSetQT.Tables["TableQT"];
             foreach (System.Data.DataRow _DataRow in dataTable.Rows)
             {
-                if (bAllrdyChanged == true && _DataRow["id"].ToString() == iID.ToString())
+                if (bSearching == true && _DataRow["id"].ToString() == iID.ToString())
                 {
                     _DataRow["answer"] = textBoxAntwort.Text;
-                    bAllrdyChanged = false;
+                    bSearching = false;
                 }
             }
         }

@@ -168,7 +168,7 @@ namespace MELNOLIX
 		private System.Threading.AutoResetEvent autoEvent = new System.Threading.AutoResetEvent(false);
 		private int iMH = 0;
 
-		private bool bSU = false;
+		private bool bSaveAs = false;
 		private bool bEdit = false;
 		private System.Data.DataColumn dataColumn2;
 		private MenuItem menuItem8;
